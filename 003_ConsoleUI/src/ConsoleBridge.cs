@@ -19,8 +19,7 @@ namespace ConsoleUI
         }
 
         /// <summary>
-        /// A YesNoPrompt is answered yes by "y" only; a Readline gets the line typed. The end of
-        /// input reads as no, or as an empty reply.
+        /// Only "y" answers yes; the end of input reads as no, or as an empty reply.
         /// </summary>
         public Task<T> Listen<T>(BaseBridgeMessage<T> message)
         {
